@@ -12,3 +12,27 @@ public class KeaoNonDebt
 
     public List<KeaoNonRegulatedDebt> Debts { get; set; }
 }
+
+/// <summary>
+/// A non-regulated debt: the debt fields of KeaoRegulatedDebt without the regulation ones.
+/// </summary>
+public class KeaoNonRegulatedDebt
+{
+    public string DebtorID { get; set; }
+
+    public string Taxoffice { get; set; }
+
+    public string CertificationNumber { get; set; }
+
+    public DateTime? CertificationDate { get; set; }
+
+    public decimal PrimaryCredit { get; set; }
+
+    public decimal AdditionalFees { get; set; }
+
+    public decimal Interest { get; set; }
+
+    public decimal TotalAmount { get; set; }
+
+    public string Description { get; set; }
+}

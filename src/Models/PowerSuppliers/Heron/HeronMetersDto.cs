@@ -230,3 +230,10 @@ public class Gasmetersinfo
 
     public object MeterYearlyConsumption { get; set; }
 }
+
+/// <summary>
+/// Address of a Heron meter; nothing here reads its fields, so none are declared.
+/// </summary>
+public class Addressinfo
+{
+}

@@ -43,3 +43,10 @@ public class Remainingcharges
 {
     public double? OverdueAmount { get; set; }
 }
+
+/// <summary>
+/// Watt and Volt account details; nothing here reads its fields, so none are declared.
+/// </summary>
+public class Account
+{
+}
