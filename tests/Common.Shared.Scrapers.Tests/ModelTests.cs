@@ -24,13 +24,15 @@ public class ModelTests
     }
 
     [Fact]
-    public void UserDataCompareTo_FallsThroughToLaterKeys_AndPutsTheirNullsFirst()
+    public void UserDataCompareTo_FallsThroughToLaterKeys_AndPutsNullsFirstOnEitherSide()
     {
         var a = User("100", "Alpha", "Nikos", "a").Info;
 
         Assert.True(a.CompareTo(User("100", "Alpha", "Nikos", "b").Info) < 0);
         Assert.True(a.CompareTo(User("100", "Alpha", "Maria", "a").Info) > 0);
         Assert.True(a.CompareTo(User("100", null!).Info) > 0);
+        Assert.True(User(null!, "Alpha").Info.CompareTo(a) < 0);
+        Assert.True(User("100", null!).Info.CompareTo(a) < 0);
     }
 
     [Fact]

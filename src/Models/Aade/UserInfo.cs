@@ -72,16 +72,14 @@ namespace Common.Shared.Scrapers.Models.Aade
         /// </summary>
         public int CompareTo(UserData other)
         {
-            // If this instance's Afm is null the null-conditional gives a null int and .Value
-            // throws InvalidOperationException, so every compared field on this side must be
-            // non-null, while nulls on the other side reach NullSafeCompareTo.
-            int result = (Afm?.NullSafeCompareTo(other?.Afm)).Value;
+            // NullSafeCompareTo is called on the key itself, so a null on either side sorts first.
+            int result = Afm.NullSafeCompareTo(other?.Afm);
             if (result == 0)
-                result = (Longepwnymia?.NullSafeCompareTo(other?.Longepwnymia)).Value;
+                result = Longepwnymia.NullSafeCompareTo(other?.Longepwnymia);
             if (result == 0)
-                result = (Onomatepwnymo?.NullSafeCompareTo(other?.Onomatepwnymo)).Value;
+                result = Onomatepwnymo.NullSafeCompareTo(other?.Onomatepwnymo);
             if (result == 0)
-                result = (Username?.NullSafeCompareTo(other?.Username)).Value;
+                result = Username.NullSafeCompareTo(other?.Username);
             return result;
         }
     }
